@@ -23,7 +23,7 @@ public class PocitadloAnimaci : MonoBehaviour
         if (!tlacitko1UzBylo)
         {
             tlacitko1UzBylo = true;
-            ZkontrolujAByPridej();
+            ZkontrolujAPridej();
         }
     }
 
@@ -32,7 +32,7 @@ public class PocitadloAnimaci : MonoBehaviour
         if (!tlacitko2UzBylo)
         {
             tlacitko2UzBylo = true;
-            ZkontrolujAByPridej();
+            ZkontrolujAPridej();
         }
     }
 
@@ -41,7 +41,7 @@ public class PocitadloAnimaci : MonoBehaviour
         if (!tlacitko3UzBylo)
         {
             tlacitko3UzBylo = true;
-            ZkontrolujAByPridej();
+            ZkontrolujAPridej();
         }
     }
 
@@ -49,7 +49,7 @@ public class PocitadloAnimaci : MonoBehaviour
     /// Runs once per distinct button, since each flag blocks repeat clicks; the third different
     /// button reveals the hidden one.
     /// </summary>
-    private void ZkontrolujAByPridej()
+    private void ZkontrolujAPridej()
     {
         unikatniKliknuti++;
 
